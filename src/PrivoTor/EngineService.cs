@@ -2,8 +2,6 @@ using System;
 using System.IO;
 using EMUtils;
 
-namespace PrivoTor
-{
     public partial class EngineService
     {
         public partial class Client : IDisposable, Iface, ISync
@@ -846,4 +844,3 @@ namespace PrivoTor
             }
         }
     }
-}
