@@ -11,7 +11,7 @@ using Thrift.Transport;
 /// struct under field IDs 1 to 4.
 /// </summary>
 [Serializable]
-public class PORT : TBase
+public class CRC_port : TBase
 {
   private portExt _port0;
   private portExt _port1;
@@ -30,7 +30,7 @@ public class PORT : TBase
     public bool port3;
   }
 
-  public PORT() {
+  public CRC_port() {
   }
 
   public portExt Port0
@@ -163,7 +163,7 @@ public class PORT : TBase
     oprot.IncrementRecursionDepth();
     try
     {
-      TStruct struc = new TStruct("PORT");
+      TStruct struc = new TStruct("CRC_port");
       oprot.WriteStructBegin(struc);
       // This one TField is reused, so each block sets Name, Type and ID before writing.
       TField field = new TField();
@@ -211,8 +211,8 @@ public class PORT : TBase
   }
 
   public override string ToString() {
-    StringBuilder __sb = new StringBuilder("PORT(");
-    // Controls the separator. With only Port1 and Port3 set, the output is "PORT(Port1: ...,
+    StringBuilder __sb = new StringBuilder("CRC_port(");
+    // Controls the separator. With only Port1 and Port3 set, the output is "CRC_port(Port1: ...,
     // Port3: ...)".
     bool __first = true;
     if (Port0 != null && __isset.port0) {

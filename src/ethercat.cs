@@ -1,3 +1,4 @@
+using commRpc;
 #pragma warning disable 1591
 
 using System;

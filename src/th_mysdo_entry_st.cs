@@ -10,7 +10,7 @@ using Thrift.Transport;
 /// struct field, so a message may carry any subset of the sixteen.
 /// </summary>
 [Serializable]
-public class th_mysdo_entry_st : TBase
+public class slavesdo_st : TBase
 {
   private th_entry_st _th_entry0;
   private th_entry_st _th_entry1;
@@ -268,7 +268,7 @@ public class th_mysdo_entry_st : TBase
     }
   }
 
-  public th_mysdo_entry_st() {
+  public slavesdo_st() {
   }
 
   /// <summary>
@@ -452,7 +452,7 @@ public class th_mysdo_entry_st : TBase
     {
       // One TField is reused for every slot. Each block sets name, type and id before
       // WriteFieldBegin, so all three must change together if a block is edited.
-      TStruct struc = new TStruct("th_mysdo_entry_st");
+      TStruct struc = new TStruct("slavesdo_st");
       oprot.WriteStructBegin(struc);
       TField field = new TField();
       if (Th_entry0 != null && __isset.th_entry0) {
@@ -597,10 +597,10 @@ public class th_mysdo_entry_st : TBase
 
   /// <summary>
   /// Lists the same slots that Write would send, joined by ", ". With no slot sent the result is
-  /// "th_mysdo_entry_st()".
+  /// "slavesdo_st()".
   /// </summary>
   public override string ToString() {
-    StringBuilder __sb = new StringBuilder("th_mysdo_entry_st(");
+    StringBuilder __sb = new StringBuilder("slavesdo_st(");
     // Tracks whether a separator is due, so no comma appears before the first slot listed.
     bool __first = true;
     if (Th_entry0 != null && __isset.th_entry0) {

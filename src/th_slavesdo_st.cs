@@ -8,7 +8,7 @@ using Thrift.Protocol;
     /// Renumbering a slot breaks compatibility with any peer that still uses the old IDs.
     /// </summary>
     [Serializable]
-    public class th_slavesdo_st : TBase
+    public class sdo_info : TBase
     {
         private slavesdo_st _th_slavesdo0;
         private slavesdo_st _th_slavesdo1;
@@ -264,7 +264,7 @@ using Thrift.Protocol;
             public bool th_slavesdo15;
         }
 
-        public th_slavesdo_st()
+        public sdo_info()
         {
         }
 
@@ -510,7 +510,7 @@ using Thrift.Protocol;
             oprot.IncrementRecursionDepth();
             try
             {
-                TStruct struc = new TStruct("th_slavesdo_st");
+                TStruct struc = new TStruct("sdo_info");
                 oprot.WriteStructBegin(struc);
                 // One TField is reused for all sixteen slots. Each block overwrites Name, Type and
                 // ID before WriteFieldBegin, so none of those values carries over from the
@@ -682,12 +682,12 @@ using Thrift.Protocol;
         /// </summary>
         public override string ToString()
         {
-            StringBuilder __sb = new StringBuilder("th_slavesdo_st(");
+            StringBuilder __sb = new StringBuilder("sdo_info(");
             bool __first = true;
             if (Th_slavesdo0 != null && __isset.th_slavesdo0)
             {
                 // The separator goes before every entry except the first present one. With slots 0
-                // and 2 set, for example, the output is "th_slavesdo_st(Th_slavesdo0: ...,
+                // and 2 set, for example, the output is "sdo_info(Th_slavesdo0: ...,
                 // Th_slavesdo2: ...)".
                 if (!__first) { __sb.Append(", "); }
                 __first = false;

@@ -10,7 +10,7 @@ using Thrift.Transport;
 /// has its own set flag in __isset.
 /// </summary>
 [Serializable]
-public class th_slavesyncs : TBase
+public class pdo_info : TBase
 {
   private th_slavesync _th_slavesync0;
   private th_slavesync _th_slavesync1;
@@ -38,7 +38,7 @@ public class th_slavesyncs : TBase
     public bool th_slavesync7;
   }
 
-  public th_slavesyncs() {
+  public pdo_info() {
   }
 
   public th_slavesync Th_slavesync0
@@ -259,7 +259,7 @@ public class th_slavesyncs : TBase
     oprot.IncrementRecursionDepth();
     try
     {
-      TStruct struc = new TStruct("th_slavesyncs");
+      TStruct struc = new TStruct("pdo_info");
       oprot.WriteStructBegin(struc);
       // One TField instance is reused for every slot. It is safe to reuse because each field's
       // name, type and ID are all overwritten before it is written.
@@ -344,10 +344,10 @@ public class th_slavesyncs : TBase
 
   /// <summary>
   /// Only slots that are flagged and non-null are listed, in slot order and separated by commas. An
-  /// empty container prints "th_slavesyncs()".
+  /// empty container prints "pdo_info()".
   /// </summary>
   public override string ToString() {
-    StringBuilder __sb = new StringBuilder("th_slavesyncs(");
+    StringBuilder __sb = new StringBuilder("pdo_info(");
     bool __first = true;
     if (Th_slavesync0 != null && __isset.th_slavesync0) {
       if(!__first) { __sb.Append(", "); }

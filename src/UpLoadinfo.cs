@@ -1,0 +1,253 @@
+using System;
+using System.Text;
+using Thrift;
+using Thrift.Protocol;
+
+/// <summary>
+/// An SDO upload: the entry of a slave, and the size in bytes of its value.
+/// </summary>
+[Serializable]
+public partial class UpLoadinfo : TBase
+{
+  private string _masterindex;
+  private sbyte _slaveindex;
+  private int _index;
+  private sbyte _subindex;
+  private sbyte _size;
+
+  public string Masterindex
+  {
+    get
+    {
+      return _masterindex;
+    }
+    set
+    {
+      __isset.masterindex = true;
+      this._masterindex = value;
+    }
+  }
+
+  public sbyte Slaveindex
+  {
+    get
+    {
+      return _slaveindex;
+    }
+    set
+    {
+      __isset.slaveindex = true;
+      this._slaveindex = value;
+    }
+  }
+
+  public int Index
+  {
+    get
+    {
+      return _index;
+    }
+    set
+    {
+      __isset.index = true;
+      this._index = value;
+    }
+  }
+
+  public sbyte Subindex
+  {
+    get
+    {
+      return _subindex;
+    }
+    set
+    {
+      __isset.subindex = true;
+      this._subindex = value;
+    }
+  }
+
+  public sbyte Size
+  {
+    get
+    {
+      return _size;
+    }
+    set
+    {
+      __isset.size = true;
+      this._size = value;
+    }
+  }
+
+  public Isset __isset;
+  [Serializable]
+  public struct Isset {
+    public bool masterindex;
+    public bool slaveindex;
+    public bool index;
+    public bool subindex;
+    public bool size;
+  }
+
+  public UpLoadinfo() {
+  }
+
+  public void Read (TProtocol iprot)
+  {
+    iprot.IncrementRecursionDepth();
+    try
+    {
+      TField field;
+      iprot.ReadStructBegin();
+      while (true)
+      {
+        field = iprot.ReadFieldBegin();
+        if (field.Type == TType.Stop) { 
+          break;
+        }
+        switch (field.ID)
+        {
+          case 1:
+            if (field.Type == TType.String) {
+              Masterindex = iprot.ReadString();
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 2:
+            if (field.Type == TType.Byte) {
+              Slaveindex = iprot.ReadByte();
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 3:
+            if (field.Type == TType.I32) {
+              Index = iprot.ReadI32();
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 4:
+            if (field.Type == TType.Byte) {
+              Subindex = iprot.ReadByte();
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 5:
+            if (field.Type == TType.Byte) {
+              Size = iprot.ReadByte();
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          default: 
+            TProtocolUtil.Skip(iprot, field.Type);
+            break;
+        }
+        iprot.ReadFieldEnd();
+      }
+      iprot.ReadStructEnd();
+    }
+    finally
+    {
+      iprot.DecrementRecursionDepth();
+    }
+  }
+
+  public void Write(TProtocol oprot) {
+    oprot.IncrementRecursionDepth();
+    try
+    {
+      TStruct struc = new TStruct("UpLoadinfo");
+      oprot.WriteStructBegin(struc);
+      TField field = new TField();
+      if (Masterindex != null && __isset.masterindex) {
+        field.Name = "masterindex";
+        field.Type = TType.String;
+        field.ID = 1;
+        oprot.WriteFieldBegin(field);
+        oprot.WriteString(Masterindex);
+        oprot.WriteFieldEnd();
+      }
+      if (__isset.slaveindex) {
+        field.Name = "slaveindex";
+        field.Type = TType.Byte;
+        field.ID = 2;
+        oprot.WriteFieldBegin(field);
+        oprot.WriteByte(Slaveindex);
+        oprot.WriteFieldEnd();
+      }
+      if (__isset.index) {
+        field.Name = "index";
+        field.Type = TType.I32;
+        field.ID = 3;
+        oprot.WriteFieldBegin(field);
+        oprot.WriteI32(Index);
+        oprot.WriteFieldEnd();
+      }
+      if (__isset.subindex) {
+        field.Name = "subindex";
+        field.Type = TType.Byte;
+        field.ID = 4;
+        oprot.WriteFieldBegin(field);
+        oprot.WriteByte(Subindex);
+        oprot.WriteFieldEnd();
+      }
+      if (__isset.size) {
+        field.Name = "size";
+        field.Type = TType.Byte;
+        field.ID = 5;
+        oprot.WriteFieldBegin(field);
+        oprot.WriteByte(Size);
+        oprot.WriteFieldEnd();
+      }
+      oprot.WriteFieldStop();
+      oprot.WriteStructEnd();
+    }
+    finally
+    {
+      oprot.DecrementRecursionDepth();
+    }
+  }
+
+  public override string ToString() {
+    StringBuilder __sb = new StringBuilder("UpLoadinfo(");
+    bool __first = true;
+    if (Masterindex != null && __isset.masterindex) {
+      if(!__first) { __sb.Append(", "); }
+      __first = false;
+      __sb.Append("Masterindex: ");
+      __sb.Append(Masterindex);
+    }
+    if (__isset.slaveindex) {
+      if(!__first) { __sb.Append(", "); }
+      __first = false;
+      __sb.Append("Slaveindex: ");
+      __sb.Append(Slaveindex);
+    }
+    if (__isset.index) {
+      if(!__first) { __sb.Append(", "); }
+      __first = false;
+      __sb.Append("Index: ");
+      __sb.Append(Index);
+    }
+    if (__isset.subindex) {
+      if(!__first) { __sb.Append(", "); }
+      __first = false;
+      __sb.Append("Subindex: ");
+      __sb.Append(Subindex);
+    }
+    if (__isset.size) {
+      if(!__first) { __sb.Append(", "); }
+      __first = false;
+      __sb.Append("Size: ");
+      __sb.Append(Size);
+    }
+    __sb.Append(")");
+    return __sb.ToString();
+  }
+
+}
