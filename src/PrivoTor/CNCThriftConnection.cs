@@ -3,7 +3,6 @@ namespace PrivoTor
     using Consts;
     using Thrift.Transport;
     using Thrift.Protocol;
-    using EngineService;
     using System;
     using EMLoggerOp;
     using System.Linq;
@@ -13,9 +12,9 @@ namespace PrivoTor
     using System.Text;
     using EMUtils;
     using FileHelper;
-    using VelsatroLaserHMI.NetWorkManagement;
-    using EMUtils._02_FileOp.Ext;
+    using EmpowerLaserHMI.NetWorkManagement;
     using EMParameter;
+    using UserParamtersOp = EMParameter.UserParamtersOp;
     using EMTranslation;
     /// <summary>
     /// Wraps the two Thrift clients to the motion controller. ClientSend carries commands under
@@ -1640,9 +1639,7 @@ namespace PrivoTor
                 try
                 {
                     ClientSend.Th_sendTrajEnableVelS(nType);
-                    // The log text names Th_sendTrajFiltertype, but the call sent is
-                    // Th_sendTrajEnableVelS.
-                    EMLogger.LogThriftOp("Thrift: ClientSend.Th_sendTrajFiltertype " + nType.ToString());
+                    EMLogger.LogThriftOp("Thrift: ClientSend.Th_sendTrajEnableVelS " + nType.ToString());
                 }
                 catch (Exception ex)
                 {
@@ -2204,7 +2201,15 @@ namespace PrivoTor
         /// </summary>
         public void CncLoadCompenFiles(int nAxisIndex, string strFile, int type)
         {
-
+            lock (LockObjThrift)
+            {
+                if (!ClientIsUnNull())
+                {
+                    return;
+                }
+                ClientSend.Th_sendAxisLoadComp(nAxisIndex, strFile, type);
+                EMLogger.LogThriftOp("Thrift: ClientSend.Th_sendAxisLoadComp axis" + nAxisIndex.ToString() + " file " + strFile + " type " + type.ToString());
+            }
         }
         public void CncSetBacklashCycles(int nAxisIndex, int nTime)
         {

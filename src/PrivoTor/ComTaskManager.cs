@@ -1,7 +1,6 @@
 using PrivoTor._00_CNCConnection;
 using PrivoTor.SimulationConnect;
 using EMLoggerOp;
-using EMParameter.RCU.RCUConfig;
 using EMParameter.Simulation;
 using EMParameter.UserParamtersOp;
 using EmpowerLaserHMI.NetWorkManagement;

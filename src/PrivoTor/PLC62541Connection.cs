@@ -434,7 +434,7 @@ namespace PrivoTor
                 arrAlarm[87] = 0;
                 arrAlarm[92] = 0;
                 arrAlarm[164] = 0;
-                arrAlarm[173] = 0;
+                arrAlarm[172] = 0;
                 arrAlarm[192] = 0;
 
                 MachineDataAndFunState.Inst.bHaveNoHomeNcAxis = true;
@@ -684,7 +684,7 @@ namespace PrivoTor
                 _OPCUA62541WriteWrapper.DisConnectServer();
 
             bool isConnectSucReader, isConnectSucWriter;
-            SelraTiaHMI.NetWorkManagement.NetworkManagement networkManagement = new SelraTiaHMI.NetWorkManagement.NetworkManagement();
+            EmpowerLaserHMI.NetWorkManagement.NetworkManagement networkManagement = new EmpowerLaserHMI.NetWorkManagement.NetworkManagement();
             // Binds to the configured local IP only when that IP is valid, binding is enabled in
             // the parameters, and the caller did not pass bNevertBind.
             if (networkManagement.IsBindLocalIPValid(strLocalIP) && EMParameter.UserParamtersOp.GlobalUserParamterOp.bBindLocalIP && !bNevertBind)

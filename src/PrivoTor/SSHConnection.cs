@@ -1,6 +1,5 @@
 using EMLoggerOp;
 using EMParameter.UserParamtersOp;
-using EMParameter.UserPreferences;
 using Renci.SshNet;
 using System;
 using System.Net.NetworkInformation;

@@ -1,5 +1,3 @@
-using EMParameter.PLC62541ValNode;
-
 namespace PrivoTor.SimulationConnect
 {
     public class SimulationPLC62541Connection : PLC62541Connection

@@ -3,7 +3,6 @@ using EMLoggerOp;
 using EMParameter.UserParamtersOp;
 using System;
 using System.Net;
-using ethercat;
 using Thrift.Protocol;
 using Thrift.Transport;
 
