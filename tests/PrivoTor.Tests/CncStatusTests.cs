@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
-using System.Threading.Tasks;
 using EMUtils;
 using Xunit;
 using static PrivoTor.Tests.Machine;
@@ -88,12 +87,13 @@ namespace PrivoTor.Tests
         {
             Engine.Status.Motion.Traj.Current_vel = 50;
             Engine.Status.Motion.Axis.Axis2.Velocity = 50;
-            Task release = Task.Run(() =>
+            var release = new Thread(() =>
             {
                 Thread.Sleep(400);
                 Engine.Status.Motion.Traj.Current_vel = 0;
                 Engine.Status.Motion.Axis.Axis2.Velocity = 0.1;
             });
+            release.Start();
             Stopwatch watch = Stopwatch.StartNew();
 
             MachineFunCmdOp.WaitXYPathAndZAxisSpeedToZero(1, "test");
@@ -101,7 +101,7 @@ namespace PrivoTor.Tests
 
             Assert.InRange(watch.ElapsedMilliseconds, 400, 2000);
             Assert.True(MachineFunCmdOp.IsXYPathActSpeedZero());
-            release.Wait();
+            release.Join();
         }
 
         [Fact]
