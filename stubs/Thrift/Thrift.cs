@@ -7,7 +7,6 @@ namespace Thrift
 {
   public class TException : Exception
   {
-    public TException() { }
     public TException(string message) : base(message) { }
   }
 
@@ -31,8 +30,6 @@ namespace Thrift
     }
 
     protected ExceptionType type;
-
-    public TApplicationException() { }
 
     public TApplicationException(ExceptionType type, string message) : base(message)
     {

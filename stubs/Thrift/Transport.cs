@@ -12,7 +12,6 @@ namespace Thrift.Transport
   {
     public enum ExceptionType
     {
-      Unknown,
       NotOpen,
       AlreadyOpen,
       TimedOut,
@@ -83,8 +82,6 @@ namespace Thrift.Transport
       stream = client.GetStream();
     }
 
-    public TcpClient TcpClient => client;
-
     public override bool IsOpen => client != null && client.Connected;
 
     public override void Open()
@@ -148,8 +145,6 @@ namespace Thrift.Transport
       this.bufSize = bufSize;
       readBuf = new byte[bufSize];
     }
-
-    public TTransport UnderlyingTransport => transport;
 
     public override bool IsOpen => transport.IsOpen;
 
