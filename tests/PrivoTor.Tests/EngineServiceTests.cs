@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Net;
 using MachineStandIn;
 using Thrift;
@@ -31,16 +32,6 @@ namespace PrivoTor.Tests
         }
 
         [Fact]
-        public void CallArrivesWithItsArguments()
-        {
-            Assert.Equal(0, client.Th_sendJogIncr(2, 150.5, -0.25));
-
-            var call = Assert.Single(engine.Calls);
-            Assert.Equal("Th_sendJogIncr", call.Key);
-            Assert.Equal(new object[] { 2, 150.5, -0.25 }, call.Value);
-        }
-
-        [Fact]
         public void UpdateStatusBringsTheNestedStatusBack()
         {
             engine.Status.Motion.Traj.ActualPosition.Tran.X = 12.5;
@@ -61,6 +52,24 @@ namespace PrivoTor.Tests
             Assert.Equal(1, status.Motion.Axis.Axis2.Homed);
             Assert.False(status.Motion.Axis.__isset.axis9);
             Assert.Equal(1, status.Motion.Synch_dos.Synch_do9);
+        }
+
+        [Fact]
+        public void EveryCallReachesItsOwnHandlerWithItsArguments()
+        {
+            int n = 0;
+            foreach (System.Reflection.MethodInfo method in typeof(EngineService.ISync).GetMethods())
+            {
+                object[] args = method.GetParameters().Select(p => p.ParameterType == typeof(int) ? ++n
+                    : p.ParameterType == typeof(double) ? ++n + 0.5 : p.ParameterType == typeof(bool) ? true : (object)("s" + ++n)).ToArray();
+
+                method.Invoke(client, args);
+
+                var call = engine.Calls.Last();
+                Assert.Equal(method.Name, call.Key);
+                Assert.Equal(args, call.Value);
+            }
+            Assert.Equal(187, engine.Calls.Count);
         }
 
         [Fact]

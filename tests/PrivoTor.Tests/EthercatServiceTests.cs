@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using System.Net;
 using MachineStandIn;
 using Thrift.Protocol;
@@ -59,6 +61,23 @@ namespace PrivoTor.Tests
             Assert.Equal(0, client.th_pdo_lcec_write_release_all());
 
             Assert.Equal("", client.th_pdo_lcec_read());
+        }
+
+        [Fact]
+        public void EveryCallReachesItsOwnHandlerWithItsArguments()
+        {
+            foreach (System.Reflection.MethodInfo method in typeof(ethercat.ISync).GetMethods())
+            {
+                object[] args = method.GetParameters().Select(p => p.ParameterType == typeof(string) ? "0"
+                    : p.ParameterType == typeof(sbyte) ? (object)(sbyte)1 : Activator.CreateInstance(p.ParameterType)).ToArray();
+
+                method.Invoke(client, args);
+
+                var call = master.Calls.Last();
+                Assert.Equal(method.Name, call.Key);
+                Assert.Equal(args.Select(a => a.ToString()), call.Value.Select(a => a.ToString()));
+            }
+            Assert.Equal(35, master.Calls.Count);
         }
 
         [Fact]
