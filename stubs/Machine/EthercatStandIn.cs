@@ -44,7 +44,7 @@ namespace MachineStandIn
             return Tuple.Create(e.Master_index, e.Slave_position, e.Pdo_index, e.Pdo_subindex);
         }
 
-        private int Slave(sbyte slaveindex)
+        private sbyte Slave(sbyte slaveindex)
         {
             if (slaveindex < 0 || slaveindex >= SlaveCount)
                 throw new ArgumentOutOfRangeException(nameof(slaveindex), "no slave " + slaveindex);
@@ -97,11 +97,11 @@ namespace MachineStandIn
         private CRC_port Crc(sbyte i) => new CRC_port { Port0 = new portExt { Crc = 0, Phy = 0, Fwd = 0, Th_next = 0 }, Port1 = new portExt { Crc = 0, Phy = 0, Fwd = 0, Th_next = 0 } };
 
         public slaveinfo_all slaveinfo_each() { Call("slaveinfo_each"); return All<slaveinfo_all, slaveinfo>("Slave", SlaveInfo); }
-        public slaveinfo slaveinfo_a(string masterindex, sbyte slaveindex) { Call("slaveinfo_a", masterindex, slaveindex); return SlaveInfo((sbyte)Slave(slaveindex)); }
+        public slaveinfo slaveinfo_a(string masterindex, sbyte slaveindex) { Call("slaveinfo_a", masterindex, slaveindex); return SlaveInfo(Slave(slaveindex)); }
         public configinfo_all configinfo_each() { Call("configinfo_each"); return All<configinfo_all, configinfo>("Config", ConfigInfo); }
-        public configinfo configinfo_a(string masterindex, sbyte slaveindex) { Call("configinfo_a", masterindex, slaveindex); return ConfigInfo((sbyte)Slave(slaveindex)); }
+        public configinfo configinfo_a(string masterindex, sbyte slaveindex) { Call("configinfo_a", masterindex, slaveindex); return ConfigInfo(Slave(slaveindex)); }
         public domaininfo_all domainsinfo_each() { Call("domainsinfo_each"); return All<domaininfo_all, domaininfo>("Domain", DomainInfo); }
-        public domaininfo domainsinfo_a(string masterindex, sbyte slaveindex) { Call("domainsinfo_a", masterindex, slaveindex); return DomainInfo((sbyte)Slave(slaveindex)); }
+        public domaininfo domainsinfo_a(string masterindex, sbyte slaveindex) { Call("domainsinfo_a", masterindex, slaveindex); return DomainInfo(Slave(slaveindex)); }
         public int slavenum() { Call("slavenum"); return SlaveCount; }
         public int masternum() { Call("masternum"); return 1; }
         public void download_sdo(DownLoadinfo downloadinfo) { Call("download_sdo", downloadinfo); }
@@ -113,11 +113,11 @@ namespace MachineStandIn
         public string master_version() { Call("master_version"); return "1.5.2-standin"; }
         public master_info masterinfo(string masterindex) { Call("masterinfo", masterindex); return new master_info { Slave_count = SlaveCount, Phase = 2, Active = 1 }; }
         public pdoinfo_all pdoinfo_each() { Call("pdoinfo_each"); return All<pdoinfo_all, pdo_info>("Pdoinfo", PdoInfo); }
-        public pdo_info pdoinfo_a(string masterindex, sbyte slaveindex) { Call("pdoinfo_a", masterindex, slaveindex); return PdoInfo((sbyte)Slave(slaveindex)); }
+        public pdo_info pdoinfo_a(string masterindex, sbyte slaveindex) { Call("pdoinfo_a", masterindex, slaveindex); return PdoInfo(Slave(slaveindex)); }
         public sdoinfo_all sdoinfo_each() { Call("sdoinfo_each"); return All<sdoinfo_all, sdo_info>("Sdoinfo", SdoInfo); }
-        public sdo_info sdoinfo_a(string masterindex, sbyte slaveindex) { Call("sdoinfo_a", masterindex, slaveindex); return SdoInfo((sbyte)Slave(slaveindex)); }
+        public sdo_info sdoinfo_a(string masterindex, sbyte slaveindex) { Call("sdoinfo_a", masterindex, slaveindex); return SdoInfo(Slave(slaveindex)); }
         public crc_port_all get_crc_each() { Call("get_crc_each"); return All<crc_port_all, CRC_port>("Crcport", Crc); }
-        public CRC_port get_crc_a(string masterindex, sbyte slaveindex) { Call("get_crc_a", masterindex, slaveindex); return Crc((sbyte)Slave(slaveindex)); }
+        public CRC_port get_crc_a(string masterindex, sbyte slaveindex) { Call("get_crc_a", masterindex, slaveindex); return Crc(Slave(slaveindex)); }
         public void reset_crc() { Call("reset_crc"); }
         public void slave_state_change(slavestate slave_state) { Call("slave_state_change", slave_state); }
         public int slavenum_a(string masterindex) { Call("slavenum_a", masterindex); return SlaveCount; }
