@@ -9,19 +9,23 @@ namespace PrivoTor
     public class AlarmArrOp
     {
         /// <summary>
-        /// Adds an alarm id at most once. The scan stops at the first slot that already holds the
-        /// id or is 0. When the array is full the id is silently dropped.
+        /// Adds an alarm id at most once. The whole array is checked for the id first, then it goes
+        /// into the first slot that is 0. When the array is full the id is silently dropped.
         /// </summary>
         public static void InsertInfoToAlarmArr(int nAlarmId)
         {
+            if (MachineDataAndFunState.Inst.nErrorIdArr.Contains<int>(nAlarmId))
+            {
+                return;
+            }
             for (int i = 0; i < MachineDataAndFunState.Inst.nErrorIdArr.Count<int>(); ++i)
             {
                 if (MachineDataAndFunState.Inst.nErrorIdArr[i] == nAlarmId)
                 {
                     return;
                 }
-                // The check only finds a duplicate that sits before the first free slot, so a
-                // cleared slot left in the middle can allow a second copy further on.
+                // A copy anywhere in the array is caught before the loop, so a cleared slot left
+                // in the middle can be reused without storing a second copy.
                 if (MachineDataAndFunState.Inst.nErrorIdArr[i] == 0)
                 {
                     MachineDataAndFunState.Inst.nErrorIdArr[i] = nAlarmId;

@@ -46,6 +46,7 @@ namespace PrivoTor.Tests
             Assert.Equal(new[] { 9035, 9044, 0 }, new[] { arr[0], arr[1], arr[2] });
 
             AlarmArrOp.ClearInfoToAlarmArr(9035);
+            AlarmArrOp.InsertInfoToAlarmArr(9044);
             Assert.Equal(new[] { 0, 9044 }, new[] { arr[0], arr[1] });
             AlarmArrOp.InsertInfoToAlarmArr(20000);
             Assert.Equal(20000, arr[0]);
