@@ -281,7 +281,7 @@ namespace PrivoTor
                     }
 
                     //如果驱动器出现过载关闭使能报警，禁上使能
-                    if (isDriveErrorDisableDrive == true|| isEtherCATNotOpDisableDrive==true)
+                    if (isDriveErrorDisableDrive == true|| isEtherCATNotOpDisableDrive==true || isSlavePowerOffDisableDrive == true)
                     {
                         EMLogger.LogInfoSystemOperation("Log.通讯报警禁上使能");
                         return;
@@ -1180,13 +1180,20 @@ namespace PrivoTor
             ComTaskManager.PLC62541ConnectionClient.WritePlcPinVariable(false, "g_boCNCMoveDisable");
             double vel = UserParamtersOp.GlobalUserParamterOp.dRollBackSpeed;
             // Enables forward travel by the fixed distance, sets that distance and the speed, then
-            // resumes. These calls take no lock and do no connection check.
-            ClientSend.Th_sendLookForwardDistanceEnable(1);
-            ClientSend.Th_sendLookForwardDistance(UserParamtersOp.GlobalUserParamterOp.fixedRollbackDistance);
-            ClientSend.Th_sendLookForward(vel);
-            ClientSend.Th_sendProgramResume();
+            // resumes. These calls run under the send lock and are skipped when not connected.
+            lock (LockObjThrift)
+            {
+                if (!ClientIsUnNull())
+                {
+                    return;
+                }
+                ClientSend.Th_sendLookForwardDistanceEnable(1);
+                ClientSend.Th_sendLookForwardDistance(UserParamtersOp.GlobalUserParamterOp.fixedRollbackDistance);
+                ClientSend.Th_sendLookForward(vel);
+                ClientSend.Th_sendProgramResume();
 
-            EMLogger.LogThriftOp("前进====>Thrift: ClientSend.CNCForwardFixedDistance ");
+                EMLogger.LogThriftOp("前进====>Thrift: ClientSend.CNCForwardFixedDistance ");
+            }
         }
 
         /// <summary>
@@ -1198,11 +1205,18 @@ namespace PrivoTor
             double vel = UserParamtersOp.GlobalUserParamterOp.dRollBackSpeed;
             // Passing 0 turns off the distance limit, so the forward move is not bounded by a
             // fixed distance.
-            ClientSend.Th_sendLookForwardDistanceEnable(0);
-            ClientSend.Th_sendLookForward(vel);
-            ClientSend.Th_sendProgramResume();
+            lock (LockObjThrift)
+            {
+                if (!ClientIsUnNull())
+                {
+                    return;
+                }
+                ClientSend.Th_sendLookForwardDistanceEnable(0);
+                ClientSend.Th_sendLookForward(vel);
+                ClientSend.Th_sendProgramResume();
 
-            EMLogger.LogThriftOp("前进====>Thrift: ClientSend.CNCForwardFreeDistance ");
+                EMLogger.LogThriftOp("前进====>Thrift: ClientSend.CNCForwardFreeDistance ");
+            }
         }
 
         /// <summary>
@@ -1211,8 +1225,15 @@ namespace PrivoTor
         public void CNCQuitForward()
         {
             // -1 is the value sent to leave forward mode.
-            ClientSend.Th_sendLookForward(-1);
-            EMLogger.LogThriftOp("退出前进");
+            lock (LockObjThrift)
+            {
+                if (!ClientIsUnNull())
+                {
+                    return;
+                }
+                ClientSend.Th_sendLookForward(-1);
+                EMLogger.LogThriftOp("退出前进");
+            }
         }
 
         /// <summary>
@@ -2426,8 +2447,12 @@ namespace PrivoTor
                     return;
                 }
 
-                // The id goes into the first free slot (0) unless it is already present. If no
-                // slot is free before a match, the alarm is left out.
+                // The id goes into the first free slot (0) unless it is already present anywhere in
+                // the array. If no slot is free, the alarm is left out.
+                if (MachineDataAndFunState.Inst.nErrorIdArr.Contains(nCurAlramId))
+                {
+                    return;
+                }
                 for (int i = 0; i < MachineDataAndFunState.Inst.nErrorIdArr.Count(); i++)
                 {
                     if (MachineDataAndFunState.Inst.nErrorIdArr[i] == nCurAlramId)

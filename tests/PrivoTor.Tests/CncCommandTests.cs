@@ -23,6 +23,9 @@ namespace PrivoTor.Tests
             plc.statusBoolArr[9] = false;
             CNCThriftConnection.isEtherCATNotOpDisableDrive = true;
             cnc.CNCSetAxisEnable(true);
+            CNCThriftConnection.isEtherCATNotOpDisableDrive = false;
+            CNCThriftConnection.isSlavePowerOffDisableDrive = true;
+            cnc.CNCSetAxisEnable(true);
             Assert.Single(Sent());
 
             cnc.CNCSetAxisEnable(false);

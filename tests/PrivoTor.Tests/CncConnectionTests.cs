@@ -57,6 +57,7 @@ namespace PrivoTor.Tests
                 Assert.False(cnc.CNCManual());
                 cnc.CNCSetAxisEnable(true);
                 cnc.CncFiltertime(1);
+                cnc.CNCForwardFreeDistance();
                 cnc.UpdateCncStatusInfo();
                 Assert.Equal("0000", cnc.GetEngineVersion());
             }
