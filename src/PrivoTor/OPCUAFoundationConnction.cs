@@ -47,8 +47,10 @@ namespace PrivoTor
 
 		public void SendPlcClearNCAlarmArray()
 		{
-			// Writes only true with no reset to false first, so unlike SendPlcClearAlarm no new
-			// edge is made if the flag is already set.
+			// As in SendPlcClearAlarm, the flag is written false, then true after 20 ms, so a new
+			// edge is made even if the flag is already set.
+			ComTaskManager.PLC62541ConnectionClient.WritePlcGlobalVariable(false, "g_bClearAlarmHMI");
+			Thread.Sleep(20);
 			ComTaskManager.PLC62541ConnectionClient.WritePlcGlobalVariable(true, "g_bClearAlarmHMI");
 		}
 
