@@ -2668,77 +2668,77 @@ namespace PrivoTor
             //更新报警信息
             if (obj.Motion.Axis.Axis1.MaxHardLimit == 1 && obj.Motion.Axis.Axis1.Homing != 1)
             {
-                AlarmArrOp.InsertInfoToAlarmArr(Convert.ToInt32(9035));
+                AlarmArrOp.InsertInfoToAlarmArr(9035);
             }
             else
             {
-                AlarmArrOp.ClearInfoToAlarmArr(Convert.ToInt32(9035));
+                AlarmArrOp.ClearInfoToAlarmArr(9035);
             }
 
             if (obj.Motion.Axis.Axis1.MinHardLimit == 1 && obj.Motion.Axis.Axis1.Homing != 1)
             {
-                AlarmArrOp.InsertInfoToAlarmArr(Convert.ToInt32(9044));
+                AlarmArrOp.InsertInfoToAlarmArr(9044);
             }
             else
             {
-                AlarmArrOp.ClearInfoToAlarmArr(Convert.ToInt32(9044));
+                AlarmArrOp.ClearInfoToAlarmArr(9044);
             }
 
             if (obj.Motion.Axis.Axis1.MaxSoftLimit == 1 && obj.Motion.Axis.Axis1.Homed == 1)
             {
-                AlarmArrOp.InsertInfoToAlarmArr(Convert.ToInt32(9053));
+                AlarmArrOp.InsertInfoToAlarmArr(9053);
             }
             else
             {
-                AlarmArrOp.ClearInfoToAlarmArr(Convert.ToInt32(9053));
+                AlarmArrOp.ClearInfoToAlarmArr(9053);
             }
 
             if (obj.Motion.Axis.Axis1.MinSoftLimit == 1 && obj.Motion.Axis.Axis1.Homed == 1)
             {
 
-                AlarmArrOp.InsertInfoToAlarmArr(Convert.ToInt32(9062));
+                AlarmArrOp.InsertInfoToAlarmArr(9062);
             }
             else
             {
-                AlarmArrOp.ClearInfoToAlarmArr(Convert.ToInt32(9062));
+                AlarmArrOp.ClearInfoToAlarmArr(9062);
             }
 
 
 
             if (obj.Motion.Axis.Axis2.MaxHardLimit == 1 && obj.Motion.Axis.Axis2.Homing != 1)
             {
-                AlarmArrOp.InsertInfoToAlarmArr(Convert.ToInt32(9036));
+                AlarmArrOp.InsertInfoToAlarmArr(9036);
             }
             else
             {
-                AlarmArrOp.ClearInfoToAlarmArr(Convert.ToInt32(9036));
+                AlarmArrOp.ClearInfoToAlarmArr(9036);
             }
 
             if (obj.Motion.Axis.Axis2.MinHardLimit == 1 && obj.Motion.Axis.Axis2.Homing != 1)
             {
-                AlarmArrOp.InsertInfoToAlarmArr(Convert.ToInt32(9045));
+                AlarmArrOp.InsertInfoToAlarmArr(9045);
             }
             else
             {
-                AlarmArrOp.ClearInfoToAlarmArr(Convert.ToInt32(9045));
+                AlarmArrOp.ClearInfoToAlarmArr(9045);
             }
 
             if (obj.Motion.Axis.Axis2.MaxSoftLimit == 1 && obj.Motion.Axis.Axis2.Homed == 1)
             {
-                AlarmArrOp.InsertInfoToAlarmArr(Convert.ToInt32(9054));
+                AlarmArrOp.InsertInfoToAlarmArr(9054);
             }
             else
             {
-                AlarmArrOp.ClearInfoToAlarmArr(Convert.ToInt32(9054));
+                AlarmArrOp.ClearInfoToAlarmArr(9054);
             }
 
             if (obj.Motion.Axis.Axis2.MinSoftLimit == 1 && obj.Motion.Axis.Axis2.Homed == 1)
             {
-                AlarmArrOp.InsertInfoToAlarmArr(Convert.ToInt32(9063));
+                AlarmArrOp.InsertInfoToAlarmArr(9063);
             }
             else
             {
-                AlarmArrOp.ClearInfoToAlarmArr(Convert.ToInt32(9063));
+                AlarmArrOp.ClearInfoToAlarmArr(9063);
             }
 
 
@@ -2746,11 +2746,11 @@ namespace PrivoTor
             // The not-enabled alarm is not shown while an automatic disable is active.
             if (!funStateInfo.bAxisEnable && !HaveAutoDisabeAxesEnableAlarm)
             {
-                AlarmArrOp.InsertInfoToAlarmArr(Convert.ToInt32(20000));//暂时用20000
+                AlarmArrOp.InsertInfoToAlarmArr(20000);//暂时用20000
             }
             else
             {
-                AlarmArrOp.ClearInfoToAlarmArr(Convert.ToInt32(20000));
+                AlarmArrOp.ClearInfoToAlarmArr(20000);
             }
 
          
