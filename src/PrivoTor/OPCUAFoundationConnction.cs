@@ -89,24 +89,23 @@ namespace PrivoTor
 			{
 				SshCommand sshCommand = ComTaskManager.RunSSHCommand(commandText);
 				result = sshCommand.Result.ToString();
-				string[] array = result.Split(new char[1] { ' ' });
-				if (array == null)
+				string[] tokens = result.Split(new char[1] { ' ' });
+				if (tokens == null)
 				{
 					return result;
 				}
-				string[] array2 = array;
 				// Takes the text after the first '-' in the first space-separated token starting
 				// with "nc.version". If none matches, the full command output is returned.
-				foreach (string text in array2)
+				foreach (string token in tokens)
 				{
-					if (text.Length >= 10 && (text.Trim()).IndexOf("nc.version") == 0)
+					if (token.Length >= 10 && (token.Trim()).IndexOf("nc.version") == 0)
 					{
-						string[] array3 = text.Split(new char[1] { '-' });
-						if (array3 == null || array3.Length < 2)
+						string[] parts = token.Split(new char[1] { '-' });
+						if (parts == null || parts.Length < 2)
 						{
 							continue;
 						}
-						result = array3[1];
+						result = parts[1];
 						break;
 					}
 				}
