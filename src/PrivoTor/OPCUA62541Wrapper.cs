@@ -24,87 +24,87 @@ namespace PrivoTor
 
         private static readonly object writeLocker = new object();
 
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "ConnectBindLocalIPAndReturnPtr")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ConnectBindLocalIPAndReturnPtr")]
         public static extern IntPtr ConnectBindLocalIPAndReturnPtr(string strServerURL, string strLocalIP);
 
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "ConnectBindLocalIPAndReturnPtrAnonymous")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ConnectBindLocalIPAndReturnPtrAnonymous")]
         public static extern IntPtr ConnectBindLocalIPAndReturnPtrAnonymous(string strServerURL, string strLocalIP);
 
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "DisConnectByPtr")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DisConnectByPtr")]
         public static extern void DisConnectByPtr(IntPtr clientPointer);
 
         /// <summary>
         /// The length parameters must not exceed the size of the managed buffer passed in, because
         /// the native side fills that many elements.
         /// </summary>
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "ReadDoubleArrayByPtr")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ReadDoubleArrayByPtr")]
         public static extern int ReadDoubleArrayByPtr(double[] plcValueOut, int length, string strNodeID, IntPtr clientPtr);
 
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "ReadBoolArrayByPtr")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ReadBoolArrayByPtr")]
         public static extern int ReadBoolArrayByPtr(byte[] plcValueOut, int length, string strNodeID, IntPtr clientPtr);
 
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "ReadInt16ArrayByPtr")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ReadInt16ArrayByPtr")]
         private static extern int ReadInt16ArrayByPtr(short[] plcValueOut, int length, string strNodeID, IntPtr clientPtr);
 
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "ReadUInt16ArrayByPtr")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ReadUInt16ArrayByPtr")]
         private static extern int ReadUInt16ArrayByPtr(ushort[] plcValueOut, int length, string strNodeID, IntPtr clientPtr);
 
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "ReadInt32ArrayByPtr")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ReadInt32ArrayByPtr")]
         private static extern int ReadInt32ArrayByPtr(int[] plcValueOut, int length, string strNodeID, IntPtr clientPtr);
 
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "ReadUInt32ArrayByPtr")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ReadUInt32ArrayByPtr")]
         private static extern int ReadUInt32ArrayByPtr(uint[] plcValueOut, int length, string strNodeID, IntPtr clientPtr);
 
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "ReadSingleDoubleByPtr")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ReadSingleDoubleByPtr")]
         public static extern int ReadSingleDoubleByPtr(ref double plcValueOut, string strNodeID, IntPtr clientPtr);
 
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "ReadSingleBoolByPtr")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ReadSingleBoolByPtr")]
         public static extern int ReadSingleBoolByPtr(ref byte plcValueOut, string strNodeID, IntPtr clientPtr);
 
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "ReadSingleInt16ByPtr")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ReadSingleInt16ByPtr")]
         public static extern int ReadSingleInt16ByPtr(ref short plcValueOut, string strNodeID, IntPtr clientPtr);
 
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "ReadSingleUInt16ByPtr")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ReadSingleUInt16ByPtr")]
         public static extern int ReadSingleUInt16ByPtr(ref ushort plcValueOut, string strNodeID, IntPtr clientPtr);
 
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "ReadSingleInt32ByPtr")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ReadSingleInt32ByPtr")]
         private static extern int ReadSingleInt32ByPtr(ref int plcValueOut, string strNodeID, IntPtr clientPtr);
 
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "ReadSingleUInt32ByPtr")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ReadSingleUInt32ByPtr")]
         private static extern int ReadSingleUInt32ByPtr(ref uint plcValueOut, string strNodeID, IntPtr clientPtr);
 
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "WriteSingleInt16ByPtr")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "WriteSingleInt16ByPtr")]
         private static extern int WriteSingleInt16ByPtr(short plcValue, string strNodeID, IntPtr clientPtr);
 
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "WriteSingleUInt16ByPtr")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "WriteSingleUInt16ByPtr")]
         private static extern int WriteSingleUInt16ByPtr(ushort plcValue, string strNodeID, IntPtr clientPtr);
 
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "WriteSingleInt32ByPtr")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "WriteSingleInt32ByPtr")]
         private static extern int WriteSingleInt32ByPtr(int plcValue, string strNodeID, IntPtr clientPtr);
 
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "WriteSingleUInt32ByPtr")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "WriteSingleUInt32ByPtr")]
         private static extern int WriteSingleUInt32ByPtr(uint plcValue, string strNodeID, IntPtr clientPtr);
 
         /// <summary>
         /// The native side takes a one-byte boolean, so I1 marshalling is required. The default
         /// four-byte BOOL would not match.
         /// </summary>
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "WriteSingleBoolByPtr")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "WriteSingleBoolByPtr")]
         private static extern int WriteSingleBoolByPtr([MarshalAs(UnmanagedType.I1)] bool plcValue, string strNodeID, IntPtr clientPtr);
 
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "WriteSingleFloatByPtr")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "WriteSingleFloatByPtr")]
         private static extern int WriteSingleFloatByPtr(float plcValue, string strNodeID, IntPtr clientPtr);
 
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "WriteSingleDoubleByPtr")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "WriteSingleDoubleByPtr")]
         private static extern int WriteSingleDoubleByPtr(double plcValue, string strNodeID, IntPtr clientPtr);
 
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "WriteDoubleArrayByPtr")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "WriteDoubleArrayByPtr")]
         private static extern int WriteDoubleArrayByPtr(double[] plcValues, int length, string strNodeID, IntPtr clientPtr);
 
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "WriteBoolArrayByPtr")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "WriteBoolArrayByPtr")]
         private static extern int WriteBoolArrayByPtr(byte[] plcValues, int length, string strNodeID, IntPtr clientPtr);
 
-        [DllImport("OPCUA62541.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "WriteInt16ArrayByPtr")]
+        [DllImport(OPCUA62541_DLL, CallingConvention = CallingConvention.Cdecl, EntryPoint = "WriteInt16ArrayByPtr")]
         private static extern int WriteInt16ArrayByPtr(short[] plcValues, int length, string strNodeID, IntPtr clientPtr);
 
 
