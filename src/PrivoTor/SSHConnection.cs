@@ -169,7 +169,7 @@ namespace PrivoTor
                     var result = SshOp.RunCommand(cmd);
 
                     // Output is compared after removing newlines, so "4\n" matches "4".
-                    string operReturnStr = result.Result.ToString().Replace("\n", "");
+                    string operReturnStr = result.Result.Replace("\n", "");
 
                     // Only -1, 4, 5 and 6 are passed through; any other output, no connection or
                     // an exception all yield -1.
@@ -222,7 +222,7 @@ namespace PrivoTor
                 if (SshOp.IsConnected)
                 {
                     var result = SshOp.RunCommand(cmd);
-                    string operReturnStr = result.Result.ToString().Replace("\n", "");
+                    string operReturnStr = result.Result.Replace("\n", "");
                     return operReturnStr;
                 }
                 else
