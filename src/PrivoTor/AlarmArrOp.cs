@@ -20,10 +20,6 @@ namespace PrivoTor
             }
             for (int i = 0; i < MachineDataAndFunState.Inst.nErrorIdArr.Count<int>(); ++i)
             {
-                if (MachineDataAndFunState.Inst.nErrorIdArr[i] == nAlarmId)
-                {
-                    return;
-                }
                 // A copy anywhere in the array is caught before the loop, so a cleared slot left
                 // in the middle can be reused without storing a second copy.
                 if (MachineDataAndFunState.Inst.nErrorIdArr[i] == 0)

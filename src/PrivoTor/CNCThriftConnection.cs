@@ -2455,10 +2455,6 @@ namespace PrivoTor
                 }
                 for (int i = 0; i < MachineDataAndFunState.Inst.nErrorIdArr.Count(); i++)
                 {
-                    if (MachineDataAndFunState.Inst.nErrorIdArr[i] == nCurAlramId)
-                    {
-                        break; //已经存在 则退出循环
-                    }
                     if (MachineDataAndFunState.Inst.nErrorIdArr[i] == 0)
                     {
                         MachineDataAndFunState.Inst.nErrorIdArr[i] = nCurAlramId;
